@@ -1,0 +1,6 @@
+public class GameConstants{
+
+	public enum TroopType{
+		Melee
+	}
+}
