@@ -61,7 +61,7 @@ public class TroopInfo{
 		FiringAccoracy = uinf.FiringAccoracy;
 		upgrade_cost=uinf.upgrade_cost;	
 		// Set after MaxHealth is copied, so the unit starts the new level at full health; moving
-		// it above line 55 would fill health to the old maximum.
+		// it above the MaxHealth line would fill health to the old maximum.
 		CurrentHealth = MaxHealth;
 	}
 	
