@@ -42,7 +42,6 @@ public class TroopInfo{
 			FireRate = obj.FireRate;
 			FiringAccoracy = obj.FiringAccoracy;
 			PositionIndex = obj.PositionIndex;
-			DeployCost = obj.DeployCost;
 			UnlockingRankId = obj.UnlockingRankId;
 			IsPlayer = obj.IsPlayer;
 			UpgradeLevel = obj.UpgradeLevel;
